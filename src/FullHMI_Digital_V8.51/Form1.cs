@@ -5,6 +5,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Globalization;
+using System.Configuration;
 using S7.Net;
 using System.IO;
 using CCS_Connection;
@@ -17,6 +18,7 @@ namespace Primer
     {
         public string date;
         public string[] bodyType;
+        private readonly string _plcAddress = ConfigurationManager.AppSettings["PlcAddress"];
         private Plc _plc;
         private ErrorCode _err;
         private string _body0, _body1, _body2, _body3, _body4, _body5, _body6, _body7, _body8, _body9, _body10, _body11,
@@ -46,7 +48,7 @@ namespace Primer
             {
                 cCS.cameraCode = null;
             }
-            _plc = new Plc(CpuType.S7400, "10.100.61.118", 00, 03);
+            _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
             _err = _plc.Open();
             if (_err == ErrorCode.NoError)
             {
@@ -66,7 +68,7 @@ namespace Primer
             {
                 if (_err != ErrorCode.NoError)
                 {
-                    _plc = new Plc(CpuType.S7400, "10.100.61.118", 00, 03);
+                    _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
                     _plc.Open();
                     var dbwAddresses = new[] { 202, 206, 128 };
                     for (var i = 0; i < 3; i++)
@@ -326,7 +328,7 @@ namespace Primer
             }
             catch
             {
-                _plc = new Plc(CpuType.S7400, "10.100.61.118", 00, 03);
+                _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
                 _err = _plc.Open();
                 BW1.RunWorkerAsync();
             }
@@ -338,7 +340,7 @@ namespace Primer
             {
                 if (_err != ErrorCode.NoError)
                 {
-                    _plc = new Plc(CpuType.S7400, "10.100.61.118", 00, 03);
+                    _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
                     _plc.Open();
                     var addresses = new[] { 2, 22, 42, 62, 82, 102, 122, 142, 162, 182, 202, 222, 242, 262, 282, 302, 322, 342, 362, 382, 402 };
                     for (var i = 0; i < 21; i++)
@@ -440,7 +442,7 @@ namespace Primer
             }
             catch
             {
-                _plc = new Plc(CpuType.S7400, "10.100.61.118", 00, 03);
+                _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
                 _err = _plc.Open();
                 BW2.RunWorkerAsync();
             }
