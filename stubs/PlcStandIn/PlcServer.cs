@@ -79,9 +79,9 @@ namespace PlcStandIn
             {
                 if (!_areas.TryGetValue(area ?? "", out var memory) && !grow) return NoSuchObject;
                 var end = address / 8 + bytes.Length;
-                if ((memory == null || memory.Length < end) && !grow) return OutOfRange;
                 if (memory == null || memory.Length < end)
                 {
+                    if (!grow) return OutOfRange;
                     Array.Resize(ref memory, end);
                     _areas[area] = memory;
                 }
