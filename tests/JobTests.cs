@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net.NetworkInformation;
 using System.Threading;
 using Xunit;
 
@@ -12,6 +13,9 @@ namespace Primer.Tests
     {
         const string BodyMode = "انتخاب بدنه", ColourMode = "انتخاب رنگ", On = "روشن", Off = "خاموش";
         static readonly string[] Pulse = { "M60.7 = 1", "M60.7 = 0" };
+
+        static int PlcConnections() => IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+            .Count(c => c.RemoteEndPoint.Port == 102 && c.State == TcpState.Established);
 
         [Fact]
         public void J1_Start_ConnectedShowsExitInGreen()
@@ -67,6 +71,42 @@ namespace Primer.Tests
                 s.Plc.Set("DB21.DBW202 = 11");
                 s.Plc.Set("DB21.DBW206 = 4");
                 Assert.True(Station.Until(() => s.Panel.Text("lbl_enter_body") == "SEDANL" && s.Panel.Text("lbl_enter_color") == "RED"));
+            }
+        }
+
+        [Fact]
+        public void J3_Monitoring_StatusTurnsRedWhileThePlcIsAwayAndBackToExitOnOneConnection()
+        {
+            using (var s = new Station())
+            {
+                Assert.True(Station.Until(() => s.Panel.ForeColor("lbl_Status") == "Green"));
+                s.Plc.Dispose();
+                Assert.True(Station.Until(() => s.Panel.ForeColor("lbl_Status") == "Red", 10));
+                Assert.Equal("ConnectionError", s.Panel.Text("lbl_Status"));
+                s.Plc.Start();
+                Assert.True(Station.Until(() => s.Panel.Text("lbl_Status") == "Exit" && s.Panel.ForeColor("lbl_Status") == "Green"));
+                Thread.Sleep(2000);
+                Assert.Equal(1, PlcConnections());
+            }
+        }
+
+        [Fact]
+        public void J3_Monitoring_AStationReadThatKeepsFailingLeavesNoConnectionOpenBehind()
+        {
+            File.WriteAllLines("plc-image-no-db26.txt", File.ReadAllLines("plc-image.txt").Where(l => !l.StartsWith("DB26")));
+            using (var s = new Station())
+            {
+                Assert.True(Station.Until(() => s.Panel.ForeColor("lbl_Status") == "Green"));
+                s.Plc.Dispose();
+                using (var plc = new PlcStandIn.PlcServer("plc-image-no-db26.txt", r => { }))
+                {
+                    plc.Start();
+                    for (var i = 0; i < 5; i++)
+                    {
+                        Thread.Sleep(600);
+                        Assert.InRange(PlcConnections(), 0, 2);
+                    }
+                }
             }
         }
 
@@ -137,8 +177,23 @@ namespace Primer.Tests
                 s.Plc.Set("I73.5 = 1");
                 Assert.True(Station.Until(() => s.Writes.Length >= 3, 20));
                 Assert.Equal(new[] { "DB21.DBW202 = 5" }.Concat(Pulse), s.Writes.Take(3));
+                Assert.True(Station.Until(() => File.ReadAllLines("Data_Logger.txt").Last().EndsWith(",5")));
                 s.Panel.Check("CheckBox_Camera_Manual", false);
                 Assert.Equal("حالت دستی", s.Panel.Text("CheckBox_Camera_Manual"));
+            }
+        }
+
+        [Fact]
+        public void J7_AutomaticMode_ABodyButtonClickedMeanwhileWritesThatBody()
+        {
+            using (var s = new Station())
+            {
+                s.Mode(6, BodyMode);
+                s.Panel.Check("CheckBox_Camera_Manual", true);
+                Thread.Sleep(1000);
+                s.Panel.Click("btn_B3");
+                Assert.True(Station.Until(() => s.Writes.Length >= 3));
+                Assert.Equal(new[] { "DB21.DBW202 = 3" }.Concat(Pulse), s.Writes);
             }
         }
 
@@ -200,6 +255,20 @@ namespace Primer.Tests
                 var pc = new PersianCalendar();
                 var today = pc.GetYear(DateTime.Now) + "/" + pc.GetMonth(DateTime.Now) + "/" + pc.GetDayOfMonth(DateTime.Now);
                 Assert.Matches("^" + today + @" \d+:\d+:\d+,[^,]*,3$", File.ReadAllLines("Data_Logger.txt").Last());
+            }
+        }
+
+        [Fact]
+        public void J9_DataLogger_NoLineWhenTheBodyCannotBeWritten()
+        {
+            using (var s = new Station())
+            {
+                s.Mode(6, BodyMode);
+                s.Plc.Dispose();
+                var before = File.Exists("Data_Logger.txt") ? File.ReadAllLines("Data_Logger.txt").Length : 0;
+                s.Panel.Click("btn_B3");
+                Thread.Sleep(5000);
+                Assert.Equal(before, File.Exists("Data_Logger.txt") ? File.ReadAllLines("Data_Logger.txt").Length : 0);
             }
         }
 

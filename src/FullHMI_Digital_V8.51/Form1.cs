@@ -21,6 +21,7 @@ namespace Primer
         private readonly string _plcAddress = ConfigurationManager.AppSettings["PlcAddress"];
         private Plc _plc;
         private ErrorCode _err;
+        private readonly object _plcLock = new object();
         private string _body0, _body1, _body2, _body3, _body4, _body5, _body6, _body7, _body8, _body9, _body10, _body11,
             _body12, _body13, _body14, _body15, _body16, _body17, _body18, _body19, _body20;
         private int _dbw128, _dbw202, _dbw206;
@@ -68,8 +69,7 @@ namespace Primer
             {
                 if (_err != ErrorCode.NoError)
                 {
-                    _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
-                    _plc.Open();
+                    ReconnectPlc();
                     var dbwAddresses = new[] { 202, 206, 128 };
                     for (var i = 0; i < 3; i++)
                     {
@@ -328,8 +328,14 @@ namespace Primer
             }
             catch
             {
-                _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
-                _err = _plc.Open();
+                _arraydbw.Clear();
+                _arrayMonitoring.Clear();
+                ReconnectPlc();
+                if (_err != ErrorCode.NoError)
+                {
+                    lbl_Status.Text = _err.ToString();
+                    lbl_Status.ForeColor = System.Drawing.Color.Red;
+                }
                 BW1.RunWorkerAsync();
             }
         }
@@ -340,8 +346,7 @@ namespace Primer
             {
                 if (_err != ErrorCode.NoError)
                 {
-                    _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
-                    _plc.Open();
+                    ReconnectPlc();
                     var addresses = new[] { 2, 22, 42, 62, 82, 102, 122, 142, 162, 182, 202, 222, 242, 262, 282, 302, 322, 342, 362, 382, 402 };
                     for (var i = 0; i < 21; i++)
                     {
@@ -442,9 +447,23 @@ namespace Primer
             }
             catch
             {
-                _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
-                _err = _plc.Open();
+                _arrayBody.Clear();
+                _arrayColor.Clear();
+                ReconnectPlc();
                 BW2.RunWorkerAsync();
+            }
+        }
+
+        // All the workers share one connection: one at a time replaces it, opens the new one before the others see
+        // it, and closes the old one.
+        private void ReconnectPlc()
+        {
+            lock (_plcLock)
+            {
+                var plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
+                _err = plc.Open();
+                _plc.Close();
+                _plc = plc;
             }
         }
 
@@ -1106,7 +1125,7 @@ namespace Primer
             {
                 if (CheckBox_Camera_Manual.Checked)
                 {
-                    conv = int.TryParse(cCS.cameraCode, out _bodyCode);
+                    conv = int.TryParse(cCS.cameraCode, out var code);
                     if (conv.Equals(true))
                     {
                         if (cCS.cameraCode != "0" && cCS.cameraCode != "99")
@@ -1116,7 +1135,8 @@ namespace Primer
                                 if (!Body_Insert.IsBusy)
                                 {
                                     i1 = 1;
-                                    Body_Insert.RunWorkerAsync();
+                                    _bodyCode = code;
+                                    Invoke((MethodInvoker)Body_Insert.RunWorkerAsync);
                                 }
                             }
                         }
@@ -1124,7 +1144,7 @@ namespace Primer
                         {
                             if (cCS.cameraCode == "0")
                             {
-                                btn_B0_Click(sender, e);
+                                Invoke((MethodInvoker)(() => btn_B0_Click(sender, e)));
                             }
                             else
                             {
@@ -1163,11 +1183,11 @@ namespace Primer
                     _plc.Write("M60.7", 1);
                     Thread.Sleep(150);
                     _plc.Write("M60.7", 0);
-                }
-                catch { }
-                finally
-                {
                     cCS.cameraCode = string.Empty;
+                }
+                catch (Exception ex)
+                {
+                    e.Result = ex;
                 }
             }
             Thread.Sleep(1000);
@@ -1192,9 +1212,9 @@ namespace Primer
                         Color_Update.RunWorkerAsync();
                     }
                 }
-                DataLogger.RunWorkerAsync();
+                if (e.Result == null) DataLogger.RunWorkerAsync();
                 i1 = 0;
-                autoBodyReader.RunWorkerAsync();
+                if (!autoBodyReader.IsBusy) autoBodyReader.RunWorkerAsync();
             }
         }
     }
