@@ -17,6 +17,8 @@ namespace Primer.Tests
         static int PlcConnections() => IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
             .Count(c => c.RemoteEndPoint.Port == 102 && c.State == TcpState.Established);
 
+        static int LoggedLines() => File.Exists("Data_Logger.txt") ? File.ReadAllLines("Data_Logger.txt").Length : 0;
+
         [Fact]
         public void J1_Start_ConnectedShowsExitInGreen()
         {
@@ -246,12 +248,12 @@ namespace Primer.Tests
         [Fact]
         public void J9_DataLogger_AppendsDateCameraCodeAndBodyAfterABodyInsert()
         {
-            var before = File.Exists("Data_Logger.txt") ? File.ReadAllLines("Data_Logger.txt").Length : 0;
+            var before = LoggedLines();
             using (var s = new Station())
             {
                 s.Mode(6, BodyMode);
                 s.Panel.Click("btn_B3");
-                Assert.True(Station.Until(() => File.Exists("Data_Logger.txt") && File.ReadAllLines("Data_Logger.txt").Length > before));
+                Assert.True(Station.Until(() => LoggedLines() > before));
                 var pc = new PersianCalendar();
                 var today = pc.GetYear(DateTime.Now) + "/" + pc.GetMonth(DateTime.Now) + "/" + pc.GetDayOfMonth(DateTime.Now);
                 Assert.Matches("^" + today + @" \d+:\d+:\d+,[^,]*,3$", File.ReadAllLines("Data_Logger.txt").Last());
@@ -265,10 +267,10 @@ namespace Primer.Tests
             {
                 s.Mode(6, BodyMode);
                 s.Plc.Dispose();
-                var before = File.Exists("Data_Logger.txt") ? File.ReadAllLines("Data_Logger.txt").Length : 0;
+                var before = LoggedLines();
                 s.Panel.Click("btn_B3");
                 Thread.Sleep(5000);
-                Assert.Equal(before, File.Exists("Data_Logger.txt") ? File.ReadAllLines("Data_Logger.txt").Length : 0);
+                Assert.Equal(before, LoggedLines());
             }
         }
 
