@@ -16,7 +16,7 @@ namespace Primer
 
     public partial class Form1 : Form
     {
-        public string date;
+        public string logLine;
         public string[] bodyType;
         private readonly string _plcAddress = ConfigurationManager.AppSettings["PlcAddress"];
         private Plc _plc;
@@ -33,9 +33,9 @@ namespace Primer
         readonly ArrayList _arrayMonitoring = new ArrayList();
         readonly ArrayList _arraydbw = new ArrayList();
         readonly int _bodyMode = 6;
-        public int _IntNum = 0, i1 = 0, i2 = 0, _j = 0, Trigger = 0, ConveyorRun = 0, TS_History = 0;
-        public bool conv = false;
-        private CCS_Class cCS = new CCS_Class();
+        public int _IntNum = 0, inserting = 0, i2 = 0, _triggersSent = 0, Trigger = 0, ConveyorRun = 0, TS_History = 0;
+        public bool codeParsed = false;
+        private CCS_Class _ccs = new CCS_Class();
 
         public Form1()
         {
@@ -44,10 +44,10 @@ namespace Primer
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            cCS.OpenSerialPort();
-            if (cCS.cameraCode == "")
+            _ccs.OpenSerialPort();
+            if (_ccs.cameraCode == "")
             {
-                cCS.cameraCode = null;
+                _ccs.cameraCode = null;
             }
             _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
             _err = _plc.Open();
@@ -353,10 +353,10 @@ namespace Primer
                         _arrayBody.Add(_plc.ReadBytes(DataType.DataBlock, 4021, addresses[i], 8));
                     }
 
-                    var right = new[] { 2, 16, 30, 44 };
+                    var colorAddresses = new[] { 2, 16, 30, 44 };
                     for (var l = 0; l < 4; l++)
                     {
-                        _arrayColor.Add(_plc.ReadBytes(DataType.DataBlock, 4022, right[l], 8));
+                        _arrayColor.Add(_plc.ReadBytes(DataType.DataBlock, 4022, colorAddresses[l], 8));
                     }
                 }
                 else
@@ -366,10 +366,10 @@ namespace Primer
                     {
                         _arrayBody.Add(_plc.ReadBytes(DataType.DataBlock, 4021, addresses[i], 8));
                     }
-                    var right = new[] { 2, 16, 30, 44 };
+                    var colorAddresses = new[] { 2, 16, 30, 44 };
                     for (var l = 0; l < 4; l++)
                     {
-                        _arrayColor.Add(_plc.ReadBytes(DataType.DataBlock, 4022, right[l], 8));
+                        _arrayColor.Add(_plc.ReadBytes(DataType.DataBlock, 4022, colorAddresses[l], 8));
                     }
 
                 }
@@ -381,65 +381,65 @@ namespace Primer
         {
             try
             {
-                label10.Text = conv.ToString();
-                label11.Text = cCS.cameraCode;
+                label10.Text = codeParsed.ToString();
+                label11.Text = _ccs.cameraCode;
                 label12.Text = _bodyCode.ToString();
-                var cl = new string[4];
+                var colorNames = new string[4];
                 for (var j = 0; j < 4; j++)
                 {
-                    var _26a = Convert.ToChar(((byte[])_arrayColor[j])[0]).ToString();
-                    var _26b = Convert.ToChar(((byte[])_arrayColor[j])[1]).ToString();
-                    var _26c = Convert.ToChar(((byte[])_arrayColor[j])[2]).ToString();
-                    var _26d = Convert.ToChar(((byte[])_arrayColor[j])[3]).ToString();
-                    var _26e = Convert.ToChar(((byte[])_arrayColor[j])[4]).ToString();
-                    var _26f = Convert.ToChar(((byte[])_arrayColor[j])[5]).ToString();
-                    var _26g = Convert.ToChar(((byte[])_arrayColor[j])[6]).ToString();
-                    var _26h = Convert.ToChar(((byte[])_arrayColor[j])[7]).ToString();
+                    var c0 = Convert.ToChar(((byte[])_arrayColor[j])[0]).ToString();
+                    var c1 = Convert.ToChar(((byte[])_arrayColor[j])[1]).ToString();
+                    var c2 = Convert.ToChar(((byte[])_arrayColor[j])[2]).ToString();
+                    var c3 = Convert.ToChar(((byte[])_arrayColor[j])[3]).ToString();
+                    var c4 = Convert.ToChar(((byte[])_arrayColor[j])[4]).ToString();
+                    var c5 = Convert.ToChar(((byte[])_arrayColor[j])[5]).ToString();
+                    var c6 = Convert.ToChar(((byte[])_arrayColor[j])[6]).ToString();
+                    var c7 = Convert.ToChar(((byte[])_arrayColor[j])[7]).ToString();
 
-                    cl[j] = (_26b + _26a + _26d + _26c + _26f + _26e + _26h + _26g).Replace(" ", "");
-                    _btnM1 = btn_M1.Text = cl[0];
-                    _btnM2 = btn_M2.Text = cl[1];
-                    _btnM3 = btn_M3.Text = cl[2];
-                    _btnM4 = btn_M4.Text = cl[3];
+                    colorNames[j] = (c1 + c0 + c3 + c2 + c5 + c4 + c7 + c6).Replace(" ", "");
+                    _btnM1 = btn_M1.Text = colorNames[0];
+                    _btnM2 = btn_M2.Text = colorNames[1];
+                    _btnM3 = btn_M3.Text = colorNames[2];
+                    _btnM4 = btn_M4.Text = colorNames[3];
                 }
 
                 _arrayColor.Clear();
 
-                var colors = new string[21];
+                var bodyNames = new string[21];
                 for (var k = 0; k < 21; k++)
                 {
-                    var _a = Convert.ToChar(((byte[])_arrayBody[k])[0]).ToString();
-                    var _b = Convert.ToChar(((byte[])_arrayBody[k])[1]).ToString();
-                    var _c = Convert.ToChar(((byte[])_arrayBody[k])[2]).ToString();
-                    var _d = Convert.ToChar(((byte[])_arrayBody[k])[3]).ToString();
-                    var _e = Convert.ToChar(((byte[])_arrayBody[k])[4]).ToString();
-                    var _f = Convert.ToChar(((byte[])_arrayBody[k])[5]).ToString();
-                    var _g = Convert.ToChar(((byte[])_arrayBody[k])[6]).ToString();
-                    var _h = Convert.ToChar(((byte[])_arrayBody[k])[7]).ToString();
-                    colors[k] = (_b + _a + _d + _c + _f + _e + _h + _g).Replace(" ", "");
+                    var c0 = Convert.ToChar(((byte[])_arrayBody[k])[0]).ToString();
+                    var c1 = Convert.ToChar(((byte[])_arrayBody[k])[1]).ToString();
+                    var c2 = Convert.ToChar(((byte[])_arrayBody[k])[2]).ToString();
+                    var c3 = Convert.ToChar(((byte[])_arrayBody[k])[3]).ToString();
+                    var c4 = Convert.ToChar(((byte[])_arrayBody[k])[4]).ToString();
+                    var c5 = Convert.ToChar(((byte[])_arrayBody[k])[5]).ToString();
+                    var c6 = Convert.ToChar(((byte[])_arrayBody[k])[6]).ToString();
+                    var c7 = Convert.ToChar(((byte[])_arrayBody[k])[7]).ToString();
+                    bodyNames[k] = (c1 + c0 + c3 + c2 + c5 + c4 + c7 + c6).Replace(" ", "");
 
 
-                    _body0 = btn_B0.Text = colors[0];
-                    _body1 = btn_B1.Text = colors[1];
-                    _body2 = btn_B2.Text = colors[2];
-                    _body3 = btn_B3.Text = colors[3];
-                    _body4 = btn_B4.Text = colors[4];
-                    _body5 = btn_B5.Text = colors[5];
-                    _body6 = btn_B6.Text = colors[6];
-                    _body7 = btn_B7.Text = colors[7];
-                    _body8 = btn_B8.Text = colors[8];
-                    _body9 = btn_B9.Text = colors[9];
-                    _body10 = btn_B10.Text = colors[10];
-                    _body11 = btn_B11.Text = colors[11];
-                    _body12 = btn_B12.Text = colors[12];
-                    _body13 = btn_B13.Text = colors[13];
-                    _body14 = btn_B14.Text = colors[14];
-                    _body15 = btn_B15.Text = colors[15];
-                    _body16 = btn_B16.Text = colors[16];
-                    _body17 = btn_B17.Text = colors[17];
-                    _body18 = btn_B18.Text = colors[18];
-                    _body19 = btn_B19.Text = colors[19];
-                    _body20 = btn_B20.Text = colors[20];
+                    _body0 = btn_B0.Text = bodyNames[0];
+                    _body1 = btn_B1.Text = bodyNames[1];
+                    _body2 = btn_B2.Text = bodyNames[2];
+                    _body3 = btn_B3.Text = bodyNames[3];
+                    _body4 = btn_B4.Text = bodyNames[4];
+                    _body5 = btn_B5.Text = bodyNames[5];
+                    _body6 = btn_B6.Text = bodyNames[6];
+                    _body7 = btn_B7.Text = bodyNames[7];
+                    _body8 = btn_B8.Text = bodyNames[8];
+                    _body9 = btn_B9.Text = bodyNames[9];
+                    _body10 = btn_B10.Text = bodyNames[10];
+                    _body11 = btn_B11.Text = bodyNames[11];
+                    _body12 = btn_B12.Text = bodyNames[12];
+                    _body13 = btn_B13.Text = bodyNames[13];
+                    _body14 = btn_B14.Text = bodyNames[14];
+                    _body15 = btn_B15.Text = bodyNames[15];
+                    _body16 = btn_B16.Text = bodyNames[16];
+                    _body17 = btn_B17.Text = bodyNames[17];
+                    _body18 = btn_B18.Text = bodyNames[18];
+                    _body19 = btn_B19.Text = bodyNames[19];
+                    _body20 = btn_B20.Text = bodyNames[20];
                 }
 
                 _arrayBody.Clear();
@@ -469,7 +469,7 @@ namespace Primer
 
         private void lbl_Status_Click(object sender, EventArgs e)
         {
-            cCS.PortClose();
+            _ccs.PortClose();
             _plc.Close();
             Application.Exit();
         }
@@ -926,14 +926,14 @@ namespace Primer
         {
             var pc = new PersianCalendar();
             var now = System.DateTime.Now;
-            date = pc.GetYear(now) + "/" + pc.GetMonth(now) + "/" + pc.GetDayOfMonth(now) + " " +
+            logLine = pc.GetYear(now) + "/" + pc.GetMonth(now) + "/" + pc.GetDayOfMonth(now) + " " +
                        pc.GetHour(now) + ":" + pc.GetMinute(now) + ":" + pc.GetSecond(now) + "," +
-                       cCS.cameraCode + "," + _bodyCode;
+                       _ccs.cameraCode + "," + _bodyCode;
         }
 
         private void DataLogger_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            File.AppendAllText("Data_Logger.txt", date + Environment.NewLine);
+            File.AppendAllText("Data_Logger.txt", logLine + Environment.NewLine);
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -988,7 +988,7 @@ namespace Primer
                     }
                 }
 
-                switch (cCS.cameraCode)
+                switch (_ccs.cameraCode)
                 {
                     case "00":
                         lbl_enter_body.Text = _body0;
@@ -1070,27 +1070,27 @@ namespace Primer
 
         private void Send2Camera_DoWork(object sender, DoWorkEventArgs e)
         {
-            while (!(_j > 2))
+            while (!(_triggersSent > 2))
             {
                 ConveyorRun = Convert.ToInt32(_plc.Read("I0.6"));
                 Thread.Sleep(50);
                 if (ConveyorRun.Equals(1))
                 {
-                    _j++;
-                    if (!cCS.port.IsOpen)
+                    _triggersSent++;
+                    if (!_ccs.port.IsOpen)
                     {
-                        cCS.port.Open();
-                        cCS.port.Write("1");
+                        _ccs.port.Open();
+                        _ccs.port.Write("1");
                     }
                     else
                     {
-                        cCS.port.Write("1");
+                        _ccs.port.Write("1");
                     }
                     Thread.Sleep(6000);
                 }
             }
-            cCS.port.Write("0");
-            _j = 0;
+            _ccs.port.Write("0");
+            _triggersSent = 0;
         }
 
         private void Send2Camera_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1125,16 +1125,16 @@ namespace Primer
             {
                 if (CheckBox_Camera_Manual.Checked)
                 {
-                    conv = int.TryParse(cCS.cameraCode, out var code);
-                    if (conv.Equals(true))
+                    codeParsed = int.TryParse(_ccs.cameraCode, out var code);
+                    if (codeParsed.Equals(true))
                     {
-                        if (cCS.cameraCode != "0" && cCS.cameraCode != "99")
+                        if (_ccs.cameraCode != "0" && _ccs.cameraCode != "99")
                         {
-                            if (i1 == 0)
+                            if (inserting == 0)
                             {
                                 if (!Body_Insert.IsBusy)
                                 {
-                                    i1 = 1;
+                                    inserting = 1;
                                     _bodyCode = code;
                                     Invoke((MethodInvoker)Body_Insert.RunWorkerAsync);
                                 }
@@ -1142,7 +1142,7 @@ namespace Primer
                         }
                         else
                         {
-                            if (cCS.cameraCode == "0")
+                            if (_ccs.cameraCode == "0")
                             {
                                 Invoke((MethodInvoker)(() => btn_B0_Click(sender, e)));
                             }
@@ -1165,7 +1165,7 @@ namespace Primer
         {
             if (CheckBox_Camera_Manual.Checked)
             {
-                if (i1 == 0)
+                if (inserting == 0)
                 {
                     autoBodyReader.RunWorkerAsync();
                 }
@@ -1183,7 +1183,7 @@ namespace Primer
                     _plc.Write("M60.7", 1);
                     Thread.Sleep(150);
                     _plc.Write("M60.7", 0);
-                    cCS.cameraCode = string.Empty;
+                    _ccs.cameraCode = string.Empty;
                 }
                 catch (Exception ex)
                 {
@@ -1213,7 +1213,7 @@ namespace Primer
                     }
                 }
                 if (e.Result == null) DataLogger.RunWorkerAsync();
-                i1 = 0;
+                inserting = 0;
                 if (!autoBodyReader.IsBusy) autoBodyReader.RunWorkerAsync();
             }
         }

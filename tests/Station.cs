@@ -104,7 +104,7 @@ namespace Primer.Tests
         public void ClickLabel(string name) => Ui(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
             .Invoke(Find(name), new object[] { EventArgs.Empty }));
 
-        public bool CameraPortOpen() => ((CCS_Connection.CCS_Class)typeof(Form1).GetField("cCS", BindingFlags.NonPublic | BindingFlags.Instance)
+        public bool CameraPortOpen() => ((CCS_Connection.CCS_Class)typeof(Form1).GetField("_ccs", BindingFlags.NonPublic | BindingFlags.Instance)
             .GetValue(_form)).port.IsOpen;
 
         public bool Exited(int milliseconds) => _loop.Join(milliseconds);
