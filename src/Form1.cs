@@ -49,7 +49,7 @@ namespace Primer
             {
                 _ccs.cameraCode = null;
             }
-            _plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
+            _plc = new Plc(CpuType.S7400, _plcAddress, 0, 3);
             _err = _plc.Open();
             if (_err == ErrorCode.NoError)
             {
@@ -314,7 +314,7 @@ namespace Primer
                 _arraydbw.Clear();
                 _arrayMonitoring.Clear();
 
-                if (_err.ToString() == "NoError")
+                if (_err == ErrorCode.NoError)
                 {
                     lbl_Status.Text = "Exit";
                     lbl_Status.ForeColor = System.Drawing.Color.Green;
@@ -460,7 +460,7 @@ namespace Primer
         {
             lock (_plcLock)
             {
-                var plc = new Plc(CpuType.S7400, _plcAddress, 00, 03);
+                var plc = new Plc(CpuType.S7400, _plcAddress, 0, 3);
                 _err = plc.Open();
                 _plc.Close();
                 _plc = plc;
@@ -925,7 +925,7 @@ namespace Primer
         private void DataLogger_DoWork(object sender, DoWorkEventArgs e)
         {
             var pc = new PersianCalendar();
-            var now = System.DateTime.Now;
+            var now = DateTime.Now;
             logLine = pc.GetYear(now) + "/" + pc.GetMonth(now) + "/" + pc.GetDayOfMonth(now) + " " +
                        pc.GetHour(now) + ":" + pc.GetMinute(now) + ":" + pc.GetSecond(now) + "," +
                        _ccs.cameraCode + "," + _bodyCode;
@@ -1070,7 +1070,7 @@ namespace Primer
 
         private void Send2Camera_DoWork(object sender, DoWorkEventArgs e)
         {
-            while (!(_triggersSent > 2))
+            while (_triggersSent <= 2)
             {
                 ConveyorRun = Convert.ToInt32(_plc.Read("I0.6"));
                 Thread.Sleep(50);
@@ -1126,7 +1126,7 @@ namespace Primer
                 if (CheckBox_Camera_Manual.Checked)
                 {
                     codeParsed = int.TryParse(_ccs.cameraCode, out var code);
-                    if (codeParsed.Equals(true))
+                    if (codeParsed)
                     {
                         if (_ccs.cameraCode != "0" && _ccs.cameraCode != "99")
                         {
@@ -1202,7 +1202,7 @@ namespace Primer
                     Body_Insert.RunWorkerAsync();
                 }
             }
-            else if (_dbw128 != 1)
+            else
             {
                 if (_ChkColorRep.Checked)
                 {
