@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Primer.Tests
 {
-    // One test a job (J1-J11 of PLAN.md), each through Form1 as Program starts it, on the stand-ins.
+    // One test a job, each through Form1 as Program starts it, on the stand-ins.
     public class JobTests
     {
         const string BodyMode = "انتخاب بدنه", ColourMode = "انتخاب رنگ", On = "روشن", Off = "خاموش";
@@ -20,7 +20,7 @@ namespace Primer.Tests
         static int LoggedLines() => File.Exists("Data_Logger.txt") ? File.ReadAllLines("Data_Logger.txt").Length : 0;
 
         [Fact]
-        public void J1_Start_ConnectedShowsExitInGreen()
+        public void Start_ConnectedShowsExitInGreen()
         {
             using (var s = new Station())
             {
@@ -30,7 +30,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J1_Start_WithNothingListeningStaysRed()
+        public void Start_WithNothingListeningStaysRed()
         {
             using (var s = new Station(plc: false))
             {
@@ -40,7 +40,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J2_Names_ButtonsShowThePlcNamesPairsSwappedSpacesDropped()
+        public void Names_ButtonsShowThePlcNamesPairsSwappedSpacesDropped()
         {
             var bodies = new[]
             {
@@ -57,7 +57,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J3_Monitoring_StationsEnteredBodyAndColourModeAndStatus()
+        public void Monitoring_StationsEnteredBodyAndColourModeAndStatus()
         {
             using (var s = new Station())
             {
@@ -77,7 +77,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J3_Monitoring_StatusTurnsRedWhileThePlcIsAwayAndBackToExitOnOneConnection()
+        public void Monitoring_StatusTurnsRedWhileThePlcIsAwayAndBackToExitOnOneConnection()
         {
             using (var s = new Station())
             {
@@ -93,7 +93,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J3_Monitoring_AStationReadThatKeepsFailingLeavesNoConnectionOpenBehind()
+        public void Monitoring_AStationReadThatKeepsFailingLeavesNoConnectionOpenBehind()
         {
             File.WriteAllLines("plc-image-no-db26.txt", File.ReadAllLines("plc-image.txt").Where(l => !l.StartsWith("DB26")));
             using (var s = new Station())
@@ -113,7 +113,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J4_BodyChoice_WritesTheBodyThenPulsesM607()
+        public void BodyChoice_WritesTheBodyThenPulsesM607()
         {
             using (var s = new Station())
             {
@@ -125,7 +125,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J4_BodyChoice_NothingOutsideBodyMode_B0InColourModeChoosesColourZero()
+        public void BodyChoice_NothingOutsideBodyMode_B0InColourModeChoosesColourZero()
         {
             using (var s = new Station())
             {
@@ -141,7 +141,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J5_ColourChoice_WritesTheColourThenFivePulses()
+        public void ColourChoice_WritesTheColourThenFivePulses()
         {
             using (var s = new Station())
             {
@@ -152,7 +152,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J6_ColourRepeat_SendsTheCurrentColourAgainAfterABodyInsert()
+        public void ColourRepeat_SendsTheCurrentColourAgainAfterABodyInsert()
         {
             using (var s = new Station())
             {
@@ -168,7 +168,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J7_AutomaticMode_TheCameraCodeBecomesTheBody()
+        public void AutomaticMode_TheCameraCodeBecomesTheBody()
         {
             using (var s = new Station(true, "05"))
             {
@@ -186,7 +186,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J7_AutomaticMode_ABodyButtonClickedMeanwhileWritesThatBody()
+        public void AutomaticMode_ABodyButtonClickedMeanwhileWritesThatBody()
         {
             using (var s = new Station())
             {
@@ -200,7 +200,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J7_AutomaticMode_Code99IsNotRecognisedAndWritesNothing()
+        public void AutomaticMode_Code99IsNotRecognisedAndWritesNothing()
         {
             using (var s = new Station(true, "99"))
             {
@@ -214,7 +214,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J8_CameraTrigger_OneThreeTimesWhileTheConveyorRunsThenZero()
+        public void CameraTrigger_OneThreeTimesWhileTheConveyorRunsThenZero()
         {
             using (var s = new Station(true, "05"))
             {
@@ -230,7 +230,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J8_CameraTrigger_OpensACameraThatWasNotThereAtStartAndReadsItsCode()
+        public void CameraTrigger_OpensACameraThatWasNotThereAtStartAndReadsItsCode()
         {
             using (var s = new Station())
             using (var camera = new Camera("05"))
@@ -246,7 +246,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J9_DataLogger_AppendsDateCameraCodeAndBodyAfterABodyInsert()
+        public void DataLogger_AppendsDateCameraCodeAndBodyAfterABodyInsert()
         {
             var before = LoggedLines();
             using (var s = new Station())
@@ -261,7 +261,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J9_DataLogger_NoLineWhenTheBodyCannotBeWritten()
+        public void DataLogger_NoLineWhenTheBodyCannotBeWritten()
         {
             using (var s = new Station())
             {
@@ -275,7 +275,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J10_TriggerSender_GetsOneToTheCamera()
+        public void TriggerSender_GetsOneToTheCamera()
         {
             using (var s = new Station(true, "05"))
             {
@@ -291,7 +291,7 @@ namespace Primer.Tests
         }
 
         [Fact]
-        public void J11_Exit_ClosesTheCameraPortAndThePlcAndExits()
+        public void Exit_ClosesTheCameraPortAndThePlcAndExits()
         {
             using (var s = new Station(true, "05"))
             {
